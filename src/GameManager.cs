@@ -70,6 +70,7 @@ public class GameManager : MonoBehaviour
             if (!ValidMove(Turn) && LudoInfo.players[Turn] == 1 && Die.active){
                 Debug.Log("Skipped turn");
                 StartCoroutine(TextChange());
+                Die.active = false;
                 Reset();
                 NextTurn();
                 DieObject.enabled = true;
@@ -126,10 +127,11 @@ public class GameManager : MonoBehaviour
         Die.RollWrapper(false);
         yield return new WaitForSeconds(1.5f);
         Select(AISelect());
+        // Cleared whether the computer moves or not, so no roll is left waiting for the next
+        // player, and before Move starts, which stops the human move block in Update from
+        // firing for the same roll.
+        Die.active = false;
         if (ValidMove(Turn)){
-            // Cleared before Move starts, which also stops the human move block in Update from
-            // firing for the same roll.
-            Die.active = false;
             StartCoroutine(Move(counterToMove, Die.Choice));
         }
         Reset();
@@ -146,7 +148,7 @@ public class GameManager : MonoBehaviour
     private CounterWrapper AISelect(){
         List<CounterWrapper> choices = new List<CounterWrapper>();
         foreach (CounterWrapper c in Parent.CounterClasses){
-            if (c.id / 4 == Turn){
+            if (c.id / 4 == Turn && !c.finmove){
                 choices.Add(c);
             }
         }
@@ -159,8 +161,8 @@ public class GameManager : MonoBehaviour
             if (c.counter.transform.position == c.positions[0])
                 return c;
         }
-        // Starts from the player's first counter, id 4 * Turn.
-        CounterWrapper closest = Parent.CounterClasses[4 * Turn];
+        // Finished counters are no longer moved, so the choice is among the unfinished ones.
+        CounterWrapper closest = choices[0];
         foreach (CounterWrapper c in choices){
             if (c.index >= closest.index)
                 closest = c;

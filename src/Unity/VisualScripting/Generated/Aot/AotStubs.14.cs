@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// the type.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name encodes a component type and the operator it stands for. The body is

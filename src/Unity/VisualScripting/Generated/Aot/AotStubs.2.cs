@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// they hold would be dropped with them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps UnityEngine.Object's bool conversion and the one-argument StaticFunctionInvoker
