@@ -63,7 +63,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime => Engine.FrameStep;
-        public static float time => (float)Engine.Now;
     }
 
     public static class Random
