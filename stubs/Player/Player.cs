@@ -100,7 +100,7 @@ public sealed class Player
         });
     }
 
-    public static void Show()
+    private static void Show()
     {
         System.Console.WriteLine($"scene {UnityEngine.SceneManagement.SceneManager.GetActiveScene().buildIndex}");
         foreach (GameObject o in Engine.SceneObjects.Where(o => o.activeInHierarchy))

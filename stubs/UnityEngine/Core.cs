@@ -21,16 +21,15 @@ namespace UnityEngine
 
         /// <summary>
         /// Clones a prefab object into the active scene, with a copy of each of its components and
-        /// children.
+        /// children. Nothing here is drawn, so the rotation is not kept.
         /// </summary>
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            GameObject source = original as GameObject ?? ((Component)(object)original).gameObject;
+            var source = (GameObject)(object)original;
             GameObject clone = source.Clone(null);
             clone.name = source.name + "(Clone)";
             clone.transform.position = position;
-            clone.transform.rotation = rotation;
-            return original is GameObject ? (T)(object)clone : (T)(object)clone.GetComponent(original.GetType());
+            return (T)(object)clone;
         }
 
         public static T FindObjectOfType<T>() where T : Object
@@ -106,7 +105,6 @@ namespace UnityEngine
         {
             var clone = new GameObject(name) { activeSelf = activeSelf };
             clone.transform.position = transform.position;
-            clone.transform.rotation = transform.rotation;
             clone.transform.SetParent(parent);
             foreach (Component component in components.Where(c => !(c is Transform)))
             {
@@ -151,8 +149,7 @@ namespace UnityEngine
         private Transform parentTransform;
 
         public Vector3 position { get; set; }
-        public Quaternion rotation { get; set; } = Quaternion.identity;
-        public Transform parent { get => parentTransform; set => SetParent(value); }
+        public Transform parent => parentTransform;
         public int childCount => children.Count;
 
         public Transform GetChild(int index) => children[index];
@@ -201,7 +198,7 @@ namespace UnityEngine
         public static Func<int, bool> BuildScene = index => false;
         public static int ActiveScene { get; private set; } = -1;
         public static bool Quitting { get; internal set; }
-        public static long FrameCount { get; private set; }
+        private static long FrameCount;
         internal static double Now => FrameCount * (double)FrameStep;
 
         public static IReadOnlyList<GameObject> SceneObjects => Objects;

@@ -28,7 +28,6 @@ namespace UnityEngine
 
         public static bool GetKeyDown(string name) => keysDown.Contains(name);
         public static bool GetKeyDown(KeyCode key) => keysDown.Contains(Name(key));
-        public static bool GetKey(string name) => keysHeld.Contains(name);
         public static bool GetKey(KeyCode key) => keysHeld.Contains(Name(key));
         public static bool GetMouseButtonDown(int button) => buttonsDown[button];
         public static bool GetMouseButton(int button) => buttonsHeld[button];
@@ -149,10 +148,7 @@ namespace UnityEngine
         }
     }
 
-    public class Renderer : Component
-    {
-        public bool enabled { get; set; } = true;
-    }
+    public class Renderer : Component { }
 
     public sealed class SpriteRenderer : Renderer
     {
@@ -251,7 +247,7 @@ namespace UnityEngine.UI
 {
     public class Graphic : EventSystems.UIBehaviour
     {
-        public virtual Color color { get; set; } = Color.white;
+        public Color color { get; set; } = Color.white;
     }
 
     public class MaskableGraphic : Graphic { }
