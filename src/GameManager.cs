@@ -25,6 +25,8 @@ public class GameManager : MonoBehaviour
     public int totalrolls;
     public int RollThreshold;
     public bool paused;
+    // Set while the computer's turn runs, so another press of space can't start a second one.
+    private bool aiturn;
 
     // Start is called before the first frame update
     void Start()
@@ -78,7 +80,7 @@ public class GameManager : MonoBehaviour
             }
 
             //Starts off the AI's turn if selected by player
-            if (LudoInfo.players[Turn] == 0 && Input.GetKeyDown("space")){
+            if (LudoInfo.players[Turn] == 0 && Input.GetKeyDown("space") && !aiturn){
                 NotificationParent.SetActive(false);
                 StartCoroutine(AIStrategy());
             }
@@ -89,8 +91,10 @@ public class GameManager : MonoBehaviour
             }
 
             //If an unfinished counter is selected, a roll is active, and a player is to move,
-            //Move is called.
-            if (Parent.CounterClasses.Contains(counterToMove) && LudoInfo.players[Turn] == 1 && Die.active && !counterToMove.finmove){
+            //Move is called. A counter still at start needs the threshold, so on a lower roll
+            //it is passed over and the roll waits for another counter.
+            if (Parent.CounterClasses.Contains(counterToMove) && LudoInfo.players[Turn] == 1 && Die.active && !counterToMove.finmove
+                && !(Die.Choice < RollThreshold && counterToMove.counter.transform.position == Parent.StartPositions[counterToMove.id])){
                 if (ValidMove(Turn)){
                     StartCoroutine(Move(counterToMove, Die.Choice));
                 } else {
@@ -123,6 +127,7 @@ public class GameManager : MonoBehaviour
     private IEnumerator AIStrategy(){
         
 
+        aiturn = true;
         DieObject.enabled = false;
         Die.RollWrapper(false);
         yield return new WaitForSeconds(1.5f);
@@ -136,6 +141,7 @@ public class GameManager : MonoBehaviour
         }
         Reset();
         NextTurn();
+        aiturn = false;
         DieObject.enabled = true;
         Die.image.sprite = Die.emptyface;
         Debug.Log("Reset face");

@@ -51,6 +51,9 @@ namespace Arcade.Tests
             Assert.Equal(0, gm.Turn);
             s.Do("button Roll", "wait 1");
             Assert.Equal(2, gm.Die.Choice);
+            s.Do(Click(board.StartPositions[1]));
+            Assert.Equal(0, gm.Turn);
+            Assert.True(gm.Die.active);
             s.Do(Click(Counter(0).positions[0]), "wait 1");
             Assert.Equal(2, Counter(0).index);
             Assert.Contains("sprite Counter 1 Green at (6, 2)", s.Do("show"));
@@ -89,7 +92,7 @@ namespace Arcade.Tests
             s.Do("wait 2");
             Assert.Equal(0, gm.Turn);
             Assert.Contains("button Roll (disabled)", s.Do("show"));
-            Assert.Contains("Rolled", s.Do("key space", "wait 1.6"));
+            Assert.Contains("Rolled", s.Do("key space", "wait 0.5", "key space", "wait 1.1"));
             Assert.Equal(1, gm.Turn);
             Assert.False(gm.Die.active);
             s.Do("wait 0.5");
