@@ -15,6 +15,8 @@ namespace Minesweeper
         public int Mines;
         public int Flags;
         private Board board;
+        // The world point under the cursor when the middle button went down.
+        private Vector3 dragOrigin;
         public Cell[,] gamestate;
         public bool frozen;
         public bool paused;
@@ -184,9 +186,10 @@ namespace Minesweeper
                 Lose();
             }
             #region mouse input
-            // This is false only when both flags are set, so a paused but unfrozen game still
-            // takes clicks.
-            if (!paused || !frozen)
+            // Pause sets frozen as well, so frozen alone decides: a game frozen by the pause menu,
+            // reveal-all or its end takes no clicks and checks neither the clock nor the win, while
+            // a paused but unfrozen game still takes clicks.
+            if (!frozen)
             {
                 if (timer.TimeRemaining <= 0)
                 {
@@ -262,7 +265,8 @@ namespace Minesweeper
             #endregion
         }
         /// <summary>
-        /// Middle-button drag offsets the camera by the cursor's world point each frame.
+        /// Middle-button drag moves the camera so the world point grabbed at the press stays under
+        /// the cursor.
         /// </summary>
         private void MoveCamMouse()
         {
@@ -273,12 +277,12 @@ namespace Minesweeper
             if (Input.GetMouseButtonDown(2))
             {
                 Debug.Log($"{worldPoint.x},{worldPoint.y}");
-                Camera.main.transform.position = new Vector3(x / 2, y / 2, -10);
+                dragOrigin = worldPoint;
             }
             else if (Input.GetMouseButton(2))
             {
                 Debug.Log($"{worldPoint.x},{worldPoint.y}");
-                Camera.main.transform.position = new Vector3(x = x - worldPoint.x, y = y - worldPoint.y, -10);
+                Camera.main.transform.position = new Vector3(x = x + dragOrigin.x - worldPoint.x, y = y + dragOrigin.y - worldPoint.y, -10);
             }
         }
         public void Pause()
@@ -294,13 +298,17 @@ namespace Minesweeper
             paused = !paused;
             frozen = false;
         }
+        // Both freeze the game, so the checks in Update don't ask for the results scene again
+        // while it loads.
         private void Lose()
         {
+            frozen = true;
             MinesweeperInfo.win = false;
             SceneManager.LoadSceneAsync(8, LoadSceneMode.Single);
         }
         private void Win()
         {
+            frozen = true;
             MinesweeperInfo.win = true;
             SceneManager.LoadSceneAsync(8, LoadSceneMode.Single);
         }
@@ -471,7 +479,7 @@ namespace Minesweeper
         }
 
         /// <summary>
-        /// Sets frozen so the timer stops while the whole board is shown.
+        /// Sets frozen so the timer, clicks and the win check stop while the whole board is shown.
         /// </summary>
         private void RevealAll()
         {
