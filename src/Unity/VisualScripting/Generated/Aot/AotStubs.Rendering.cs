@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -18,9 +17,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Cloth_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -28,9 +27,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -38,17 +37,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Camera_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -56,9 +55,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -66,17 +65,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_FlareLayer_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -84,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -94,17 +93,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_ReflectionProbe_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -112,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -122,18 +121,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Bounds_op_Equality() {
 			UnityEngine.Bounds lhs = default(UnityEngine.Bounds);
 			UnityEngine.Bounds rhs = default(UnityEngine.Bounds);
 			var tRes = lhs == rhs;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Bounds)lhs, (UnityEngine.Bounds)rhs);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
+			__staticFunc.Invoke(null, lhs, rhs);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -141,18 +140,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Bounds lhs = default(UnityEngine.Bounds);
 			UnityEngine.Bounds rhs = default(UnityEngine.Bounds);
 			var tRes = lhs != rhs;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Bounds)lhs, (UnityEngine.Bounds)rhs);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
+			__staticFunc.Invoke(null, lhs, rhs);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Rect_op_Inequality() {
 			UnityEngine.Rect lhs = default(UnityEngine.Rect);
 			UnityEngine.Rect rhs = default(UnityEngine.Rect);
 			var tRes = lhs != rhs;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Rect)lhs, (UnityEngine.Rect)rhs);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
+			__staticFunc.Invoke(null, lhs, rhs);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -160,17 +159,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Rect lhs = default(UnityEngine.Rect);
 			UnityEngine.Rect rhs = default(UnityEngine.Rect);
 			var tRes = lhs == rhs;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Rect)lhs, (UnityEngine.Rect)rhs);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(null);
+			__staticFunc.Invoke(null, lhs, rhs);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_LightingSettings_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -178,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -188,17 +187,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_BillboardAsset_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -206,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -216,17 +215,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_BillboardRenderer_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -234,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -244,17 +243,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_LightmapSettings_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -262,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -272,17 +271,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_LightProbes_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -290,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -300,17 +299,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_QualitySettings_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -318,9 +317,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -328,17 +327,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Mesh_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -346,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -356,17 +355,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Renderer_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -374,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -384,17 +383,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Projector_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -402,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -412,17 +411,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Shader_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -430,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -440,17 +439,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_TrailRenderer_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -458,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -468,17 +467,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_LineRenderer_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -486,9 +485,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -496,17 +495,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_RenderSettings_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -514,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -524,17 +523,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a != b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Material_op_Implicit() {
 			UnityEngine.Object converted = null;
 			var tRes = (bool)converted;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)converted);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, converted);
+			__staticFunc.Invoke(null);
 		}
 
 		[Preserve]
@@ -542,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			var tRes = a == b;
-			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-			__staticFunc.Invoke((object)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-			__staticFunc.Invoke((object)null);
+			var __staticFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			__staticFunc.Invoke(null, a, b);
+			__staticFunc.Invoke(null);
 		}
     }
 }

@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool flag = arg0 == arg1;
 			// The null passed to the constructor only fills its parameter; the build keeps the
 			// closed type StaticFunctionInvoker<string, string, bool> and its constructor because
-			// they appear here. Both Invoke overloads are then called through InvokerBase, once
-			// with the two arguments and once with none, so each base-class entry point is
+			// they appear here. Both Invoke overloads, which InvokerBase declares, are then called,
+			// once with the two arguments and once with none, so each base-class entry point is
 			// referenced for this instantiation. The null target fits a static operator, which has
 			// no instance.
 			var stubValue = new StaticFunctionInvoker<string, string, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void string_op_Inequality()
@@ -43,8 +43,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// same string, string, bool invoker.
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<string, string, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void float_op_Equality()
@@ -59,8 +59,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// float, float and bool is named. With value-type arguments like these, the closed
 			// generic type has to appear in code for an ahead-of-time build to compile it.
 			var stubValue = new StaticFunctionInvoker<float, float, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void float_op_Inequality()
@@ -71,8 +71,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// still a separate preserved member, so removing one leaves the generic type
 			// referenced by the rest.
 			var stubValue = new StaticFunctionInvoker<float, float, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void float_op_LessThan()
@@ -80,8 +80,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			float arg0 = 0;
 			float arg1 = 0;
 			var stubValue = new StaticFunctionInvoker<float, float, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void float_op_GreaterThan()
@@ -89,8 +89,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			float arg0 = 0;
 			float arg1 = 0;
 			var stubValue = new StaticFunctionInvoker<float, float, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void float_op_LessThanOrEqual()
@@ -98,8 +98,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			float arg0 = 0;
 			float arg1 = 0;
 			var stubValue = new StaticFunctionInvoker<float, float, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void float_op_GreaterThanOrEqual()
@@ -107,8 +107,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			float arg0 = 0;
 			float arg1 = 0;
 			var stubValue = new StaticFunctionInvoker<float, float, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshAgent_op_Implicit()
@@ -124,8 +124,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type arguments are one per operator parameter, then the return type. The
 			// conversion takes an Object and returns bool, hence <Object, bool>.
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshAgent_op_Equality()
@@ -144,8 +144,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// and Object, returning bool. Closing over NavMeshAgent instead would name a different
 			// generic type, StaticFunctionInvoker<NavMeshAgent, NavMeshAgent, bool>.
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshAgent_op_Inequality()
@@ -156,8 +156,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// not unequal to null.
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshObstacle_op_Implicit()
@@ -165,8 +165,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshObstacle_op_Equality()
@@ -175,8 +175,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshObstacle_op_Inequality()
@@ -185,8 +185,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_OffMeshLink_op_Implicit()
@@ -194,8 +194,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_OffMeshLink_op_Equality()
@@ -204,8 +204,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_OffMeshLink_op_Inequality()
@@ -214,8 +214,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshData_op_Implicit()
@@ -223,8 +223,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshData_op_Equality()
@@ -233,8 +233,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AI_NavMeshData_op_Inequality()
@@ -243,8 +243,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animator_op_Implicit()
@@ -252,8 +252,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animator_op_Equality()
@@ -262,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animator_op_Inequality()
@@ -272,8 +272,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_StateMachineBehaviour_op_Implicit()
@@ -281,8 +281,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_StateMachineBehaviour_op_Equality()
@@ -291,8 +291,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_StateMachineBehaviour_op_Inequality()
@@ -301,8 +301,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animation_op_Implicit()
@@ -310,8 +310,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animation_op_Equality()
@@ -320,8 +320,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animation_op_Inequality()
@@ -330,8 +330,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AnimationClip_op_Implicit()
@@ -339,8 +339,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AnimationClip_op_Equality()
@@ -349,8 +349,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AnimationClip_op_Inequality()
@@ -359,8 +359,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AnimatorOverrideController_op_Implicit()
@@ -368,8 +368,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AnimatorOverrideController_op_Equality()
@@ -378,8 +378,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AnimatorOverrideController_op_Inequality()
@@ -388,8 +388,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Avatar_op_Implicit()
@@ -397,8 +397,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Avatar_op_Equality()
@@ -407,8 +407,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Avatar_op_Inequality()
@@ -417,8 +417,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AvatarMask_op_Implicit()
@@ -426,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AvatarMask_op_Equality()
@@ -436,8 +436,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AvatarMask_op_Inequality()
@@ -446,8 +446,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Motion_op_Implicit()
@@ -455,8 +455,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Motion_op_Equality()
@@ -465,8 +465,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Motion_op_Inequality()
@@ -475,8 +475,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_RuntimeAnimatorController_op_Implicit()
@@ -484,8 +484,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_RuntimeAnimatorController_op_Equality()
@@ -494,8 +494,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_RuntimeAnimatorController_op_Inequality()
@@ -504,8 +504,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_AimConstraint_op_Implicit()
@@ -513,8 +513,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_AimConstraint_op_Equality()
@@ -523,8 +523,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_AimConstraint_op_Inequality()
@@ -533,8 +533,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_PositionConstraint_op_Implicit()
@@ -542,8 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_PositionConstraint_op_Equality()
@@ -552,8 +552,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_PositionConstraint_op_Inequality()
@@ -562,8 +562,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_RotationConstraint_op_Implicit()
@@ -571,8 +571,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_RotationConstraint_op_Equality()
@@ -581,8 +581,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_RotationConstraint_op_Inequality()
@@ -591,8 +591,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_ScaleConstraint_op_Implicit()
@@ -600,8 +600,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object fromValue = null;
 			bool flag = (bool)fromValue;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, fromValue);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, fromValue);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_ScaleConstraint_op_Equality()
@@ -610,8 +610,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 == arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_ScaleConstraint_op_Inequality()
@@ -620,8 +620,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool flag = arg0 != arg1;
 			var stubValue = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)stubValue).Invoke(null, arg0, arg1);
-			((InvokerBase)stubValue).Invoke(null);
+			stubValue.Invoke(null, arg0, arg1);
+			stubValue.Invoke(null);
 		}
 	}
 }
