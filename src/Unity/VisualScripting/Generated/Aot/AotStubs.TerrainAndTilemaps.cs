@@ -35,15 +35,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // this closed type, not to run it.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             // The operators are static, so there is no instance to pass, and the target is left as
-            // default.
-            var target = default(object);
-            // This references the Invoke overload that takes the target and both typed operands,
-            // so its body is compiled for this instantiation.
-            invoker.Invoke(target, c, i);
+            // default. This references the Invoke overload that takes the target and both typed
+            // operands, so its body is compiled for this instantiation.
+            invoker.Invoke(default, c, i);
             // This references the overload that takes only the target as well. Each overload a
             // graph may reach needs its own reference in code, or it may be missing from an
             // ahead-of-time build.
-            invoker.Invoke(target);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// op_Inequality is a separate method in metadata from op_Equality. Keeping one does not
@@ -60,9 +58,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed type as in the equality stub, since == and != share the
             // signature (Object, Object) returning bool.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// This stub keeps the conversion from an engine object to bool, which graphs use for truth
@@ -80,13 +77,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // arguments. The comparison stubs use three, and each shape is a distinct generic
             // instantiation that has to be named on its own.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
             // This is the one-operand form of Invoke, matching the single parameter of the
             // conversion.
-            invoker.Invoke(target, c);
+            invoker.Invoke(default, c);
             // As in the comparison stubs, the target-only overload is referenced too, so it is
             // compiled for this instantiation.
-            invoker.Invoke(target);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Terrain_op_Equality()
@@ -95,9 +91,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Terrain_op_Inequality()
@@ -106,9 +101,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// As with the other types, the bound operator is UnityEngine.Object's, since the operand
@@ -120,9 +114,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tree_op_Equality()
@@ -131,9 +124,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tree_op_Inequality()
@@ -142,9 +134,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainData_op_Implicit()
@@ -152,9 +143,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainData_op_Equality()
@@ -163,9 +153,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainData_op_Inequality()
@@ -174,9 +163,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainLayer_op_Implicit()
@@ -184,9 +172,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainLayer_op_Equality()
@@ -195,9 +182,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainLayer_op_Inequality()
@@ -206,9 +192,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainCollider_op_Implicit()
@@ -216,9 +201,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainCollider_op_Equality()
@@ -227,9 +211,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TerrainCollider_op_Inequality()
@@ -238,9 +221,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TextMesh_op_Implicit()
@@ -248,9 +230,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TextMesh_op_Equality()
@@ -259,9 +240,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_TextMesh_op_Inequality()
@@ -270,9 +250,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Font_op_Implicit()
@@ -280,9 +259,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Font_op_Equality()
@@ -291,9 +269,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Font_op_Inequality()
@@ -302,9 +279,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The conversion, equality and inequality stubs come in groups of three per type, and each
@@ -316,9 +292,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_GridBrushBase_op_Equality()
@@ -327,9 +302,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_GridBrushBase_op_Inequality()
@@ -338,9 +312,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// Types in nested namespaces flatten the same way. For example, UnityEngine.Tilemaps.Tile
@@ -352,9 +325,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_Tile_op_Equality()
@@ -363,9 +335,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_Tile_op_Inequality()
@@ -374,9 +345,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
@@ -384,9 +354,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Equality()
@@ -395,9 +364,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Inequality()
@@ -406,9 +374,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
@@ -416,9 +383,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_Tilemap_op_Equality()
@@ -427,9 +393,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_Tilemap_op_Inequality()
@@ -438,9 +403,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
@@ -448,9 +412,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Equality()
@@ -459,9 +422,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Inequality()
@@ -470,9 +432,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
@@ -480,9 +441,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Equality()
@@ -491,9 +451,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality()
@@ -502,9 +461,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These UI types also route through UnityEngine.Object's operators, because every operand
@@ -516,9 +474,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_CanvasGroup_op_Equality()
@@ -527,9 +484,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_CanvasGroup_op_Inequality()
@@ -538,9 +494,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_CanvasRenderer_op_Implicit()
@@ -548,9 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_CanvasRenderer_op_Equality()
@@ -559,9 +513,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_CanvasRenderer_op_Inequality()
@@ -570,9 +523,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Canvas_op_Implicit()
@@ -580,9 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Canvas_op_Equality()
@@ -591,9 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Canvas_op_Inequality()
@@ -602,9 +552,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// For UnityEngine.UIElements.PanelSettings the namespace flattens to
@@ -616,9 +565,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_UIElements_PanelSettings_op_Equality()
@@ -627,9 +575,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_UIElements_PanelSettings_op_Inequality()
@@ -638,9 +585,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
@@ -648,9 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Equality()
@@ -659,9 +604,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Inequality()
@@ -670,9 +614,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c != i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The truth test on a StyleSheet is the same UnityEngine.Object conversion. A null or
@@ -684,9 +627,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             var conversion = (bool)c;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c);
+            invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Equality()
@@ -695,9 +637,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object i = default;
             var comparison = c == i;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            var target = default(object);
-            invoker.Invoke(target, c, i);
-            invoker.Invoke(target);
+            invoker.Invoke(default, c, i);
+            invoker.Invoke(default);
         }
     }
 }
