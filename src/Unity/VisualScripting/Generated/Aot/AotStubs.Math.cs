@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_RenderTexture_op_Implicit()
         {
-            { UnityEngine.Object returnValue=null; bool returnValue2=(bool)returnValue; var invoker3=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, bool >(null); var result4=invoker3.Invoke(null, returnValue);var result5=invoker3.Invoke(null); } 
+            { UnityEngine.Object returnValue=null; bool result=(bool)returnValue; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, bool >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_RenderTexture_op_Equality()
         {
-            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_RenderTexture_op_Inequality()
         {
-            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CustomRenderTexture_op_Implicit()
         {
-            { UnityEngine.Object returnValue=null; bool returnValue2=(bool)returnValue; var invoker3=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, bool >(null); var result4=invoker3.Invoke(null, returnValue);var result5=invoker3.Invoke(null); } 
+            { UnityEngine.Object returnValue=null; bool result=(bool)returnValue; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, bool >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CustomRenderTexture_op_Equality()
         {
-            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CustomRenderTexture_op_Inequality()
         {
-            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Object returnValue=null; UnityEngine.Object returnValue2=null; bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Object, UnityEngine.Object, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Addition()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color returnValue3=returnValue+returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color result=returnValue+returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, UnityEngine.Color >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Subtraction()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color returnValue3=returnValue-returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color result=returnValue-returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, UnityEngine.Color >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Multiply()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, UnityEngine.Color >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Multiply_0()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); float returnValue2; returnValue2=default(Single); UnityEngine.Color returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, float, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); float returnValue2; returnValue2=default(Single); UnityEngine.Color result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, float, UnityEngine.Color >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Multiply_1()
         {
-            { float returnValue; returnValue=default(Single); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Color, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { float returnValue; returnValue=default(Single); UnityEngine.Color returnValue2; returnValue2=default(Color); UnityEngine.Color result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Color, UnityEngine.Color >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Division()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); float returnValue2; returnValue2=default(Single); UnityEngine.Color returnValue3=returnValue/returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, float, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); float returnValue2; returnValue2=default(Single); UnityEngine.Color result=returnValue/returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, float, UnityEngine.Color >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Equality()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Inequality()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Color returnValue2; returnValue2=default(Color); bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Color, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Implicit()
         {
-            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Vector4 returnValue2=(UnityEngine.Vector4)returnValue; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Vector4 >(null); var result5=invoker4.Invoke(null, returnValue);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Color returnValue; returnValue=default(Color); UnityEngine.Vector4 result=(UnityEngine.Vector4)returnValue; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Color, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Color_op_Implicit_0()
         {
-            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); UnityEngine.Color returnValue2=(UnityEngine.Color)returnValue; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Color >(null); var result5=invoker4.Invoke(null, returnValue);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); UnityEngine.Color result=(UnityEngine.Color)returnValue; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Color >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Matrix4x4_op_Multiply()
         {
-            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue2; returnValue2=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, UnityEngine.Matrix4x4 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue2; returnValue2=default(Matrix4x4); UnityEngine.Matrix4x4 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, UnityEngine.Matrix4x4 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Matrix4x4_op_Multiply_0()
         {
-            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Vector4, UnityEngine.Vector4 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Vector4, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -196,13 +196,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Matrix4x4_op_Equality()
         {
-            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue2; returnValue2=default(Matrix4x4); bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue2; returnValue2=default(Matrix4x4); bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Matrix4x4_op_Inequality()
         {
-            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue2; returnValue2=default(Matrix4x4); bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Matrix4x4 returnValue; returnValue=default(Matrix4x4); UnityEngine.Matrix4x4 returnValue2; returnValue2=default(Matrix4x4); bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Addition()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 returnValue3=returnValue+returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 result=returnValue+returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Subtraction()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 returnValue3=returnValue-returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 result=returnValue-returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_UnaryNegation()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); var invoker3=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3 >(null); var result4=invoker3.Invoke(null, returnValue);var result5=invoker3.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Multiply()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); float returnValue2; returnValue2=default(Single); UnityEngine.Vector3 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, float, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); float returnValue2; returnValue2=default(Single); UnityEngine.Vector3 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, float, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Multiply_0()
         {
-            { float returnValue; returnValue=default(Single); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Vector3, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { float returnValue; returnValue=default(Single); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Vector3, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Division()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); float returnValue2; returnValue2=default(Single); UnityEngine.Vector3 returnValue3=returnValue/returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, float, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); float returnValue2; returnValue2=default(Single); UnityEngine.Vector3 result=returnValue/returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, float, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Equality()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector3_op_Inequality()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector3, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Quaternion_op_Multiply()
         {
-            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Quaternion returnValue2; returnValue2=default(Quaternion); UnityEngine.Quaternion returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Quaternion returnValue2; returnValue2=default(Quaternion); UnityEngine.Quaternion result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Quaternion_op_Multiply_0()
         {
-            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Vector3 returnValue2; returnValue2=default(Vector3); UnityEngine.Vector3 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Quaternion_op_Equality()
         {
-            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Quaternion returnValue2; returnValue2=default(Quaternion); bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Quaternion, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Quaternion returnValue2; returnValue2=default(Quaternion); bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Quaternion, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Quaternion_op_Inequality()
         {
-            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Quaternion returnValue2; returnValue2=default(Quaternion); bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Quaternion, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Quaternion returnValue; returnValue=default(Quaternion); UnityEngine.Quaternion returnValue2; returnValue2=default(Quaternion); bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Quaternion, UnityEngine.Quaternion, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Addition()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 returnValue3=returnValue+returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 result=returnValue+returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Subtraction()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 returnValue3=returnValue-returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 result=returnValue-returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Multiply()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Division()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 returnValue3=returnValue/returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 result=returnValue/returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_UnaryNegation()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); var invoker3=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2 >(null); var result4=invoker3.Invoke(null, returnValue);var result5=invoker3.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Multiply_0()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); float returnValue2; returnValue2=default(Single); UnityEngine.Vector2 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, float, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); float returnValue2; returnValue2=default(Single); UnityEngine.Vector2 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, float, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Multiply_1()
         {
-            { float returnValue; returnValue=default(Single); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Vector2, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { float returnValue; returnValue=default(Single); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); UnityEngine.Vector2 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Vector2, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Division_0()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); float returnValue2; returnValue2=default(Single); UnityEngine.Vector2 returnValue3=returnValue/returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, float, UnityEngine.Vector2 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); float returnValue2; returnValue2=default(Single); UnityEngine.Vector2 result=returnValue/returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, float, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Equality()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); bool returnValue3=returnValue==returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); bool result=returnValue==returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Inequality()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); bool returnValue3=returnValue!=returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, bool >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector2 returnValue2; returnValue2=default(Vector2); bool result=returnValue!=returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector2, bool >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Implicit()
         {
-            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector2 returnValue2=(UnityEngine.Vector2)returnValue; var invoker3=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector2 >(null); var result4=invoker3.Invoke(null, returnValue);var result5=invoker3.Invoke(null); } 
+            { UnityEngine.Vector3 returnValue; returnValue=default(Vector3); UnityEngine.Vector2 result=(UnityEngine.Vector2)returnValue; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector3, UnityEngine.Vector2 >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector2_op_Implicit_0()
         {
-            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector3 returnValue2=(UnityEngine.Vector3)returnValue; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector3 >(null); var result5=invoker4.Invoke(null, returnValue);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector2 returnValue; returnValue=default(Vector2); UnityEngine.Vector3 result=(UnityEngine.Vector3)returnValue; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector2, UnityEngine.Vector3 >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector4_op_Addition()
         {
-            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 returnValue3=returnValue+returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 result=returnValue+returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector4_op_Subtraction()
         {
-            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 returnValue3=returnValue-returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 result=returnValue-returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector4_op_UnaryNegation()
         {
-            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); var invoker3=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Vector4 >(null); var result4=invoker3.Invoke(null, returnValue);var result5=invoker3.Invoke(null); } 
+            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector4_op_Multiply()
         {
-            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); float returnValue2; returnValue2=default(Single); UnityEngine.Vector4 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, float, UnityEngine.Vector4 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { UnityEngine.Vector4 returnValue; returnValue=default(Vector4); float returnValue2; returnValue2=default(Single); UnityEngine.Vector4 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <UnityEngine.Vector4, float, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
 
         /// <summary>
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Vector4_op_Multiply_0()
         {
-            { float returnValue; returnValue=default(Single); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 returnValue3=returnValue*returnValue2; var invoker4=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Vector4, UnityEngine.Vector4 >(null); var result5=invoker4.Invoke(null, returnValue, returnValue2);var result6=invoker4.Invoke(null); } 
+            { float returnValue; returnValue=default(Single); UnityEngine.Vector4 returnValue2; returnValue2=default(Vector4); UnityEngine.Vector4 result=returnValue*returnValue2; var invoker=new Unity.VisualScripting.StaticFunctionInvoker <float, UnityEngine.Vector4, UnityEngine.Vector4 >(null); invoker.Invoke(null, returnValue, returnValue2);invoker.Invoke(null); } 
         }
     }
 }
