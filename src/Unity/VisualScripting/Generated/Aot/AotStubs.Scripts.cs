@@ -22,25 +22,25 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Declared as UnityEngine.Object rather than object so that the != below binds to
 			// Unity's overloaded operator. With object-typed operands the compiler would emit a
 			// plain reference comparison, and the operator method would never be referenced.
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
 			// Both operands are default, so this compares null with null. No value matters here;
 			// only the compiled reference to the operator has to survive.
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
 			// The type arguments follow the operator's signature: left operand, right operand,
 			// then the bool result. Every binary stub in this file uses UnityEngine.Object for
 			// both operands, so they all name the same closed generic type, and only the method
 			// names differ.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			// Null fills the first slot because these operators are static and have no instance to
 			// be called on.
-			unaryOp2.Invoke(null, output, input);
+			binaryOp.Invoke(null, lhs, rhs);
 			// The one-argument Invoke is a separate overload from the three-argument one, so it is
 			// called as well. The AOT compiler generates code only for overloads that some call
 			// site reaches.
-			unaryOp2.Invoke(null);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -66,16 +66,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
 			// Unity's == treats a destroyed object as equal to null, which a reference comparison
 			// does not. Binding it here keeps that overload from being stripped.
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 
@@ -86,14 +86,14 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -111,27 +111,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -149,27 +149,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -187,27 +187,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		/// <summary>
@@ -229,27 +229,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -267,27 +267,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -305,27 +305,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -343,27 +343,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		/// <summary>
@@ -386,27 +386,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void BoardArcade_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void BoardArcade_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -424,27 +424,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void ReturnToGame_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void ReturnToGame_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -462,27 +462,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void CounterWrapper_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void CounterWrapper_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -500,27 +500,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Dice_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void Dice_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -538,27 +538,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void ExitToMenu_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void ExitToMenu_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -576,27 +576,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void GameManager_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void GameManager_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -614,27 +614,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Positions_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void Positions_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -652,27 +652,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void CreateGame_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void CreateGame_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -690,27 +690,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void StartMenu_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void StartMenu_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -728,27 +728,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Board_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void Board_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -766,27 +766,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void EndScreen_op_Equality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output == input);
+			var isValidRes = (lhs == rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void EndScreen_op_Inequality()
 		{
-			UnityEngine.Object output = default;
-			UnityEngine.Object input = default;
+			UnityEngine.Object lhs = default;
+			UnityEngine.Object rhs = default;
 
-			var isValidRes = (output != input);
+			var isValidRes = (lhs != rhs);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unaryOp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			unaryOp2.Invoke(null, output, input);
-			unaryOp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> binaryOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			binaryOp.Invoke(null, lhs, rhs);
+			binaryOp.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
