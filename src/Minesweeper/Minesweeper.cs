@@ -273,7 +273,6 @@ namespace Minesweeper
             var worldPoint = Camera.main.ScreenToWorldPoint(Input.mousePosition);
             float x = Camera.main.transform.position.x;
             float y = Camera.main.transform.position.y;
-            float orthographicSize = Camera.main.orthographicSize;
             if (Input.GetMouseButtonDown(2))
             {
                 Debug.Log($"{worldPoint.x},{worldPoint.y}");
@@ -282,7 +281,7 @@ namespace Minesweeper
             else if (Input.GetMouseButton(2))
             {
                 Debug.Log($"{worldPoint.x},{worldPoint.y}");
-                Camera.main.transform.position = new Vector3(x = x + dragOrigin.x - worldPoint.x, y = y + dragOrigin.y - worldPoint.y, -10);
+                Camera.main.transform.position = new Vector3(x + dragOrigin.x - worldPoint.x, y + dragOrigin.y - worldPoint.y, -10);
             }
         }
         public void Pause()
@@ -370,8 +369,7 @@ namespace Minesweeper
                 {
                     return;
                 }
-                // Type value 0 stands for Empty, the type CreateBoard assigns.
-                if((int)cell.type == 0)
+                if(cell.type == Cell.Type.Empty)
                 {
                     BlankReveal(cell);
                 }
@@ -427,7 +425,7 @@ namespace Minesweeper
             // The copy is stored before recursing, so neighbours that look back at this cell see
             // it as visible.
             gamestate[cell.position.x, cell.position.y] = cell;
-            if ((int)cell.type == 0)
+            if (cell.type == Cell.Type.Empty)
             {
                 for (int dx = -1; dx <= 1; dx++)
                 {
