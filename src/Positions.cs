@@ -66,87 +66,87 @@ public class Positions : MonoBehaviour
     //Each color starts at its own spot on the board and copies the board from there,
     //with the win section entrances of the other colors inserted and its own win section added at the end.
     private List<Vector3> GetCounterPositions(int i){
-        List<Vector3> x = new List<Vector3>();
+        List<Vector3> path = new List<Vector3>();
         
         //Board position lists for the other colors
         //I found indexing appropriately was better then adding to the start of the list as it makes resetting easier
         //Counters only reference elements through their Index value, referring to their position in the list of positions
-        int opt = i / 4;
+        int color = i / 4;
         // Colour 0 follows the board in the order it is stored and takes the last 6 win squares as
         // its home stretch.
-        if (opt == 0){
-            x = new List<Vector3>(BoardPositions);
-            x.Insert(12, WinPositions[0]);
-            x.Insert(25, WinPositions[6]);
-            x.Insert(38, WinPositions[12]);
+        if (color == 0){
+            path = new List<Vector3>(BoardPositions);
+            path.Insert(12, WinPositions[0]);
+            path.Insert(25, WinPositions[6]);
+            path.Insert(38, WinPositions[12]);
             for(int n = 0; n < WinPositions.Count(); n++){
                 if (n >= WinPositions.Count - 6){
-                    x.Add(WinPositions[n]);
+                    path.Add(WinPositions[n]);
                 }
             }
         }
-        else if (opt == 1){
+        else if (color == 1){
             List<Vector3> placeholder = new List<Vector3>();
             for (int n = 0; n < BoardPositions.Count(); n++){
                 // Moves the end of the board list to the front, so this colour's path starts 36
                 // squares before the end of BoardPositions.
                 if (n > BoardPositions.Count() - 37) {
-                    x.Add(BoardPositions[n]);
+                    path.Add(BoardPositions[n]);
                 } else {
                     placeholder.Add(BoardPositions[n]);
                 }
             }
-            x.AddRange(placeholder);
-            x.Insert(12, WinPositions[6]);
-            x.Insert(25, WinPositions[12]);
-            x.Insert(38, WinPositions[18]);
+            path.AddRange(placeholder);
+            path.Insert(12, WinPositions[6]);
+            path.Insert(25, WinPositions[12]);
+            path.Insert(38, WinPositions[18]);
             for (int n = 0; n < WinPositions.Count(); n++){
                 if (n < 6){
-                    x.Add(WinPositions[n]);
+                    path.Add(WinPositions[n]);
                 }
             }
         }
-        else if (opt == 2){
+        else if (color == 2){
             List<Vector3> placeholder = new List<Vector3>();
             for (int n = 0; n < BoardPositions.Count(); n++){
                 // Same idea as above, starting 24 squares before the end.
                 if (n > BoardPositions.Count() - 25) {
-                    x.Add(BoardPositions[n]);
+                    path.Add(BoardPositions[n]);
                 } else {
                     placeholder.Add(BoardPositions[n]);
                 }
             }
-            x.AddRange(placeholder);
-            x.Insert(12, WinPositions[12]);
-            x.Insert(25, WinPositions[18]);
-            x.Insert(38, WinPositions[0]);
+            path.AddRange(placeholder);
+            path.Insert(12, WinPositions[12]);
+            path.Insert(25, WinPositions[18]);
+            path.Insert(38, WinPositions[0]);
             for (int n = 0; n < WinPositions.Count(); n++){
                 if (n < 12 && n >= 6){
-                    x.Add(WinPositions[n]);
+                    path.Add(WinPositions[n]);
                 }
             }
         }
-        else if (opt == 3){
+        else if (color == 3){
             List<Vector3> placeholder = new List<Vector3>();
             for (int n = 0; n < BoardPositions.Count(); n++){
                 // Same idea as above, starting 12 squares before the end.
                 if (n > BoardPositions.Count() - 13) {
-                    x.Add(BoardPositions[n]);
+                    path.Add(BoardPositions[n]);
                 } else {
                     placeholder.Add(BoardPositions[n]);
                 }
             }
-            x.AddRange(placeholder);
-            x.Insert(12, WinPositions[18]);
-            x.Insert(25, WinPositions[0]);
-            x.Insert(38, WinPositions[6]);
+            path.AddRange(placeholder);
+            path.Insert(12, WinPositions[18]);
+            path.Insert(25, WinPositions[0]);
+            path.Insert(38, WinPositions[6]);
             for (int n = 0; n < WinPositions.Count(); n++){
                 if (n < 18 && n >= 12){
-                    x.Add(WinPositions[n]);
+                    path.Add(WinPositions[n]);
                 }
             }
         }
-        return x;
+        return path;
     }
     
 
